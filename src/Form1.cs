@@ -14,10 +14,29 @@ namespace WindowsApplication1
         [AccessedThroughProperty("NotifyIcon1")]
         private NotifyIcon _NotifyIcon1;
 
+        [AccessedThroughProperty("ContextMenuStrip1")]
+        private ContextMenuStrip _ContextMenuStrip1;
+
+        [AccessedThroughProperty("HowThisWorksToolStripMenuItem")]
+        private ToolStripMenuItem _HowThisWorksToolStripMenuItem;
+
+        [AccessedThroughProperty("AboutToolStripMenuItem")]
+        private ToolStripMenuItem _AboutToolStripMenuItem;
+
+        [AccessedThroughProperty("ExitToolStripMenuItem")]
+        private ToolStripMenuItem _ExitToolStripMenuItem;
+
+        internal howWorkd Guide = new howWorkd();
+
+        internal Paste About = new Paste();
+
+        internal CountdownForm Notice;
+
         [DebuggerNonUserCode]
         public Form1()
         {
             Shown += new EventHandler(Form1_Shown);
+            FormClosed += new FormClosedEventHandler(Form1_FormClosed);
             InitializeComponent();
         }
 
@@ -43,15 +62,30 @@ namespace WindowsApplication1
             components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form1));
             NotifyIcon1 = new NotifyIcon(components);
+            ContextMenuStrip1 = new ContextMenuStrip(components);
+            HowThisWorksToolStripMenuItem = new ToolStripMenuItem();
+            AboutToolStripMenuItem = new ToolStripMenuItem();
+            ExitToolStripMenuItem = new ToolStripMenuItem();
+            ContextMenuStrip1.SuspendLayout();
             SuspendLayout();
+            NotifyIcon1.ContextMenuStrip = ContextMenuStrip1;
             NotifyIcon1.Icon = (Icon)resources.GetObject("NotifyIcon1.Icon");
             NotifyIcon1.Visible = true;
+            ContextMenuStrip1.Items.AddRange(new ToolStripItem[] { HowThisWorksToolStripMenuItem, AboutToolStripMenuItem, ExitToolStripMenuItem });
+            ContextMenuStrip1.Name = "ContextMenuStrip1";
+            HowThisWorksToolStripMenuItem.Name = "HowThisWorksToolStripMenuItem";
+            HowThisWorksToolStripMenuItem.Text = "How this works";
+            AboutToolStripMenuItem.Name = "AboutToolStripMenuItem";
+            AboutToolStripMenuItem.Text = "About";
+            ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
+            ExitToolStripMenuItem.Text = "Exit";
             AutoScaleDimensions = new SizeF(6f, 13f);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(284, 261);
             Name = "Form1";
             ShowInTaskbar = false;
             Text = "Form1";
+            ContextMenuStrip1.ResumeLayout(false);
             ResumeLayout(false);
         }
 
@@ -70,9 +104,125 @@ namespace WindowsApplication1
             }
         }
 
+        internal virtual ContextMenuStrip ContextMenuStrip1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _ContextMenuStrip1;
+            }
+            [DebuggerNonUserCode]
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _ContextMenuStrip1 = value;
+            }
+        }
+
+        internal virtual ToolStripMenuItem HowThisWorksToolStripMenuItem
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _HowThisWorksToolStripMenuItem;
+            }
+            [DebuggerNonUserCode]
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler value2 = HowThisWorksToolStripMenuItem_Click;
+                ToolStripMenuItem val = _HowThisWorksToolStripMenuItem;
+                if (val != null)
+                {
+                    val.Click -= value2;
+                }
+                _HowThisWorksToolStripMenuItem = value;
+                val = _HowThisWorksToolStripMenuItem;
+                if (val != null)
+                {
+                    val.Click += value2;
+                }
+            }
+        }
+
+        internal virtual ToolStripMenuItem AboutToolStripMenuItem
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _AboutToolStripMenuItem;
+            }
+            [DebuggerNonUserCode]
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler value2 = AboutToolStripMenuItem_Click;
+                ToolStripMenuItem val = _AboutToolStripMenuItem;
+                if (val != null)
+                {
+                    val.Click -= value2;
+                }
+                _AboutToolStripMenuItem = value;
+                val = _AboutToolStripMenuItem;
+                if (val != null)
+                {
+                    val.Click += value2;
+                }
+            }
+        }
+
+        internal virtual ToolStripMenuItem ExitToolStripMenuItem
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _ExitToolStripMenuItem;
+            }
+            [DebuggerNonUserCode]
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler value2 = ExitToolStripMenuItem_Click;
+                ToolStripMenuItem val = _ExitToolStripMenuItem;
+                if (val != null)
+                {
+                    val.Click -= value2;
+                }
+                _ExitToolStripMenuItem = value;
+                val = _ExitToolStripMenuItem;
+                if (val != null)
+                {
+                    val.Click += value2;
+                }
+            }
+        }
+
         private void Form1_Shown(object sender, EventArgs e)
         {
             Hide();
+            Notice = new CountdownForm();
+            Notice.Label1.Text = "Enabled: it is in the system tray";
+            Notice.Show();
+        }
+
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            NotifyIcon1.Visible = false;
+        }
+
+        private void HowThisWorksToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Guide.Show();
+        }
+
+        private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            About.Show();
+        }
+
+        private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
         }
     }
 }

@@ -28,7 +28,7 @@ namespace WindowsApplication1.Tests
                 Application.Idle -= idle;
                 hidden = !main.ShowInTaskbar;
                 iconVisible = main.NotifyIcon1.Visible;
-                main.Close();
+                main.ExitToolStripMenuItem.PerformClick();
             };
             Application.Idle += idle;
             app.Run(new string[0]);
@@ -36,6 +36,7 @@ namespace WindowsApplication1.Tests
             Assert.IsNotNull(main);
             Assert.IsTrue(hidden, "main form hidden and not in the taskbar");
             Assert.IsTrue(iconVisible, "tray icon visible");
+            Assert.IsFalse(main.NotifyIcon1.Visible, "tray icon removed");
             Assert.IsTrue(shutdown, "Shutdown raised");
         }
     }
