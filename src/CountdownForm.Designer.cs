@@ -124,17 +124,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Label1_Click;
-                Label val = _Label1;
-                if (val != null)
+                EventHandler handler = Label1_Click;
+                if (_Label1 != null)
                 {
-                    val.Click -= value2;
+                    _Label1.Click -= handler;
                 }
                 _Label1 = value;
-                val = _Label1;
-                if (val != null)
+                if (_Label1 != null)
                 {
-                    val.Click += value2;
+                    _Label1.Click += handler;
                 }
             }
         }
@@ -150,17 +148,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer1_Tick;
-                Timer val = _Timer1;
-                if (val != null)
+                EventHandler handler = Timer1_Tick;
+                if (_Timer1 != null)
                 {
-                    val.Tick -= value2;
+                    _Timer1.Tick -= handler;
                 }
                 _Timer1 = value;
-                val = _Timer1;
-                if (val != null)
+                if (_Timer1 != null)
                 {
-                    val.Tick += value2;
+                    _Timer1.Tick += handler;
                 }
             }
         }

@@ -130,17 +130,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = HowThisWorksToolStripMenuItem_Click;
-                ToolStripMenuItem val = _HowThisWorksToolStripMenuItem;
-                if (val != null)
+                EventHandler handler = HowThisWorksToolStripMenuItem_Click;
+                if (_HowThisWorksToolStripMenuItem != null)
                 {
-                    val.Click -= value2;
+                    _HowThisWorksToolStripMenuItem.Click -= handler;
                 }
                 _HowThisWorksToolStripMenuItem = value;
-                val = _HowThisWorksToolStripMenuItem;
-                if (val != null)
+                if (_HowThisWorksToolStripMenuItem != null)
                 {
-                    val.Click += value2;
+                    _HowThisWorksToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -156,17 +154,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = AboutToolStripMenuItem_Click;
-                ToolStripMenuItem val = _AboutToolStripMenuItem;
-                if (val != null)
+                EventHandler handler = AboutToolStripMenuItem_Click;
+                if (_AboutToolStripMenuItem != null)
                 {
-                    val.Click -= value2;
+                    _AboutToolStripMenuItem.Click -= handler;
                 }
                 _AboutToolStripMenuItem = value;
-                val = _AboutToolStripMenuItem;
-                if (val != null)
+                if (_AboutToolStripMenuItem != null)
                 {
-                    val.Click += value2;
+                    _AboutToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -182,17 +178,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = ExitToolStripMenuItem_Click;
-                ToolStripMenuItem val = _ExitToolStripMenuItem;
-                if (val != null)
+                EventHandler handler = ExitToolStripMenuItem_Click;
+                if (_ExitToolStripMenuItem != null)
                 {
-                    val.Click -= value2;
+                    _ExitToolStripMenuItem.Click -= handler;
                 }
                 _ExitToolStripMenuItem = value;
-                val = _ExitToolStripMenuItem;
-                if (val != null)
+                if (_ExitToolStripMenuItem != null)
                 {
-                    val.Click += value2;
+                    _ExitToolStripMenuItem.Click += handler;
                 }
             }
         }

@@ -165,17 +165,15 @@ namespace WindowsApplication1
             [DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = Timer1_Tick;
-                Timer val = _Timer1;
-                if (val != null)
+                EventHandler handler = Timer1_Tick;
+                if (_Timer1 != null)
                 {
-                    val.Tick -= value2;
+                    _Timer1.Tick -= handler;
                 }
                 _Timer1 = value;
-                val = _Timer1;
-                if (val != null)
+                if (_Timer1 != null)
                 {
-                    val.Tick += value2;
+                    _Timer1.Tick += handler;
                 }
             }
         }
@@ -236,17 +234,15 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button1_Click;
-                Button val = _Button1;
-                if (val != null)
+                EventHandler handler = Button1_Click;
+                if (_Button1 != null)
                 {
-                    val.Click -= value2;
+                    _Button1.Click -= handler;
                 }
                 _Button1 = value;
-                val = _Button1;
-                if (val != null)
+                if (_Button1 != null)
                 {
-                    val.Click += value2;
+                    _Button1.Click += handler;
                 }
             }
         }
