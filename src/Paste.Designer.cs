@@ -44,11 +44,8 @@ namespace WindowsApplication1
         [DebuggerNonUserCode]
         private static void __ENCAddToList(object value)
         {
-            List<WeakReference> syncList = __ENCList;
-            bool lockTaken = false;
-            try
+            lock (__ENCList)
             {
-                System.Threading.Monitor.Enter(syncList, ref lockTaken);
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     int liveCount = 0;
@@ -70,14 +67,7 @@ namespace WindowsApplication1
                     }
                     __ENCList.Capacity = __ENCList.Count;
                 }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
-            }
-            finally
-            {
-                if (lockTaken)
-                {
-                    System.Threading.Monitor.Exit(syncList);
-                }
+                __ENCList.Add(new WeakReference(value));
             }
         }
 

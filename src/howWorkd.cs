@@ -26,29 +26,27 @@ namespace WindowsApplication1
         [DebuggerNonUserCode()]
         private static void __ENCAddToList(object value)
         {
-            List<WeakReference> list = __ENCList;
-            lock (list)
+            lock (__ENCList)
             {
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
-                    int num3 = 0;
-                    int num = __ENCList.Count - 1;
-                    for (int i = num3; i <= num; i++)
+                    int liveCount = 0;
+                    for (int index = 0; index < __ENCList.Count; index++)
                     {
-                        WeakReference reference = __ENCList[i];
-                        if (reference.IsAlive)
+                        WeakReference weakReference = __ENCList[index];
+                        if (weakReference.IsAlive)
                         {
-                            if (i != num3)
+                            if (index != liveCount)
                             {
-                                __ENCList[num3] = __ENCList[i];
+                                __ENCList[liveCount] = __ENCList[index];
                             }
-                            num3 += 1;
+                            liveCount++;
                         }
                     }
-                    __ENCList.RemoveRange(num3, __ENCList.Count - num3);
+                    __ENCList.RemoveRange(liveCount, __ENCList.Count - liveCount);
                     __ENCList.Capacity = __ENCList.Count;
                 }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
         }
 
