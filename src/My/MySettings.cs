@@ -3,11 +3,8 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using System.Threading;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace WindowsApplication1.My
 {
@@ -36,23 +33,12 @@ namespace WindowsApplication1.My
             {
                 if (!addedHandler)
                 {
-                    object objectValue = RuntimeHelpers.GetObjectValue(addedHandlerLockObject);
-                    ObjectFlowControl.CheckForSyncLockOnValueType(objectValue);
-                    bool lockTaken = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        Monitor.Enter(objectValue, ref lockTaken);
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += new ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        if (lockTaken)
-                        {
-                            Monitor.Exit(objectValue);
                         }
                     }
                 }
@@ -63,6 +49,6 @@ namespace WindowsApplication1.My
         // Fields
         private static MySettings defaultInstance = ((MySettings) SettingsBase.Synchronized(new MySettings()));
         private static bool addedHandler;
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
     }
 }
